@@ -403,6 +403,18 @@ namespace Utility
             {
                 currentValue = MemoryMap.AnnunciatorData.data.Engine1IgniterOn;
             }
+            else if (dataPointName == Engine2IgniterOn)
+            {
+                currentValue = MemoryMap.AnnunciatorData.data.Engine2IgniterOn;
+            }
+            else if (dataPointName == Engine3IgniterOn)
+            {
+                currentValue = MemoryMap.AnnunciatorData.data.Engine3IgniterOn;
+            }
+            else if (dataPointName == Engine4IgniterOn)
+            {
+                currentValue = MemoryMap.AnnunciatorData.data.Engine4IgniterOn;
+            }
             else if (dataPointName == InverterFailed)
             {
                 currentValue = MemoryMap.AnnunciatorData.data.InverterFailed;
