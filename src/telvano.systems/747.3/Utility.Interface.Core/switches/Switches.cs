@@ -27,6 +27,8 @@ namespace Utility
             MemoryMap.EngineData.initialize();
             MemoryMap.FlightData.openOrCreate();
             MemoryMap.FlightData.initialize();
+            MemoryMap.NavigationData.openOrCreate();
+            MemoryMap.NavigationData.initialize();
         }
 
         public static string[] getAllSwitchDataPoints()
