@@ -16,11 +16,11 @@ namespace Utility
             resultReason = "VerifyCheckSum called";
             bool result = false;
 
-            if (File.Exists(folder + @"\SecurityCheck.txt") == true)
+            if (File.Exists(Path.Combine(folder, "SecurityCheck.txt")) == true)
             {
                 long size = GetDirectorySize(folder);
 
-                long checkSum = GetCheckSum(folder + @"\SecurityCheck.txt");
+                long checkSum = GetCheckSum(Path.Combine(folder, "SecurityCheck.txt"));
 
                 if (checkSum == size)
                 {
