@@ -1,18 +1,10 @@
-using System;
 using System.IO;
 using Xunit;
 
 namespace Utility.Tests
 {
-    public class CheckSumTests : IDisposable
+    public class CheckSumTests : TempFolder
     {
-        readonly string folder = Directory.CreateTempSubdirectory("CheckSumTests").FullName;
-
-        public void Dispose()
-        {
-            Directory.Delete(folder, true);
-        }
-
         [Fact]
         public void aPanelSetVerifiesUntilAFileIsAdded()
         {

@@ -4,15 +4,8 @@ using Xunit;
 
 namespace Utility.Tests
 {
-    public class EncryptionTests : IDisposable
+    public class EncryptionTests : TempFolder
     {
-        readonly string folder = Directory.CreateTempSubdirectory("EncryptionTests").FullName;
-
-        public void Dispose()
-        {
-            Directory.Delete(folder, true);
-        }
-
         [Fact]
         public void stringsRoundTripThroughTheirCipherText()
         {

@@ -1,22 +1,15 @@
-using System;
 using System.IO;
 using Xunit;
 
 namespace Utility.Tests
 {
-    public class IniFilesTests : IDisposable
+    public class IniFilesTests : TempFolder
     {
-        readonly string folder = Directory.CreateTempSubdirectory("IniFilesTests").FullName;
         readonly string panel;
 
         public IniFilesTests()
         {
             panel = Path.Combine(folder, "Panel.ini");
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(folder, true);
         }
 
         [Fact]
