@@ -31,11 +31,17 @@ static char *windowsPath(const char *path)
     return result;
 }
 
+/* Leaves the blanks around the text from *start to *end out. */
+static void trim(const char **start, const char **end)
+{
+    while (*start < *end && isspace((unsigned char)**start)) (*start)++;
+    while (*end > *start && isspace((unsigned char)(*end)[-1])) (*end)--;
+}
+
 /* Whether the text from start to end, blanks around it left out, is name, whatever the case. */
 static int sameName(const char *start, const char *end, const char *name)
 {
-    while (start < end && isspace((unsigned char)*start)) start++;
-    while (end > start && isspace((unsigned char)end[-1])) end--;
+    trim(&start, &end);
     return strlen(name) == (size_t)(end - start) && strncasecmp(start, name, end - start) == 0;
 }
 
@@ -149,8 +155,7 @@ int GetPrivateProfileString(const char *section, const char *key, const char *de
     {
         value = valueOf(ini.lines[line], key);
         end = value + strlen(value);
-        while (value < end && isspace((unsigned char)*value)) value++;
-        while (end > value && isspace((unsigned char)end[-1])) end--;
+        trim(&value, &end);
     }
 
     int copied = 0;
