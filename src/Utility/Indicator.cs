@@ -60,11 +60,11 @@ namespace Utility
             {
                 if (newvalue > oldvalue)
                 {
-                    lower = oldvalue / newvalue * 100.0f;
+                    lower = newvalue / oldvalue * 100.0f;
                 }
                 else if (oldvalue > newvalue)
                 {
-                    lower = newvalue / oldvalue * 100.0f;
+                    lower = oldvalue / newvalue * 100.0f;
                 }
                 else
                 {

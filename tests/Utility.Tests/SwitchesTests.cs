@@ -64,6 +64,13 @@ namespace Utility.Tests
             Assert.Equal("H:SPOILER_ARM_OFF", Switches.getSendDataPointMomentaryHoldRelease("A:SPOILERS ARMED"));
             Assert.Equal("H:EXTERNAL_POWER_INPUT", Switches.getSendDataPointMomentaryHoldPress("A:BLEED AIR APU"));
             Assert.Equal("M:External_Power_Disconnect", Switches.getSendDataPointMomentaryHoldRelease("A:BLEED AIR APU"));
+
+            // Each bleed pressure selector steps down while held and back up on release.
+            for (int engine = 1; engine <= 4; engine++)
+            {
+                Assert.Equal("H:BLEED_ENG_" + engine + "_PSI_SELECTOR_DEC", Switches.getSendDataPointMomentaryHoldPress("BLEED AIR ENGINE PSI:" + engine));
+                Assert.Equal("H:BLEED_ENG_" + engine + "_PSI_SELECTOR_INC", Switches.getSendDataPointMomentaryHoldRelease("BLEED AIR ENGINE PSI:" + engine));
+            }
         }
 
         [Fact]

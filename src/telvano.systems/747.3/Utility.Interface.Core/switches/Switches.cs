@@ -1082,11 +1082,11 @@ namespace Utility
             }
             else if (dataPointName == "BLEED AIR ENGINE PSI:2")
             {
-                ret = "H:BLEED_ENG_2_PSI_SELECTOR_DEC";
+                ret = "H:BLEED_ENG_2_PSI_SELECTOR_INC";
             }
             else if (dataPointName == "BLEED AIR ENGINE PSI:3")
             {
-                ret = "H:BLEED_ENG_3_PSI_SELECTOR_DEC";
+                ret = "H:BLEED_ENG_3_PSI_SELECTOR_INC";
             }
             else if (dataPointName == "BLEED AIR ENGINE PSI:4")
             {
