@@ -42,7 +42,7 @@ namespace Utility
             { 2090444742, "A:GENERAL ENG MASTER ALTERNATOR:4" }
         };
 
-        public static string ak(int id)
+        public static string getString(int id)
         {
             return strings[id];
         }

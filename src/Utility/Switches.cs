@@ -44,14 +44,14 @@ namespace Utility
                 "L:XMLVAR_AUTOBRAKE_SWITCH_POS",
                 "L:XMLVAR_SWITCH_FORWARD_INTERIOR_EMERGENCY_STROBE_LIGHT_POS",
                 "L:XMLVAR_SWITCH_OVERHEAD_INTERIOR_WING_LIGHTS_POS",
-                StringTable.ak(2090445076),
-                StringTable.ak(2090445056),
-                StringTable.ak(2090445180),
-                StringTable.ak(2090445160),
-                StringTable.ak(2090445124),
-                StringTable.ak(2090444976),
-                StringTable.ak(2090444972),
-                StringTable.ak(2090444952),
+                StringTable.getString(2090445076),
+                StringTable.getString(2090445056),
+                StringTable.getString(2090445180),
+                StringTable.getString(2090445160),
+                StringTable.getString(2090445124),
+                StringTable.getString(2090444976),
+                StringTable.getString(2090444972),
+                StringTable.getString(2090444952),
                 "L:XMLVAR_ENGINE1GOVERNORID",
                 "L:XMLVAR_ENGINE2GOVERNORID",
                 "L:XMLVAR_ENGINE3GOVERNORID",
@@ -202,42 +202,42 @@ namespace Utility
                 MemoryMap.SwitchesData.read();
                 ret = MemoryMap.SwitchesData.data.TaxiLightsOn;
             }
-            else if (dataPointName == StringTable.ak(2090445124))
+            else if (dataPointName == StringTable.getString(2090445124))
             {
                 MemoryMap.AcfSystemsData.read();
                 ret = MemoryMap.AcfSystemsData.data.Generator1On;
             }
-            else if (dataPointName == StringTable.ak(2090444976))
+            else if (dataPointName == StringTable.getString(2090444976))
             {
                 MemoryMap.AcfSystemsData.read();
                 ret = MemoryMap.AcfSystemsData.data.Generator2On;
             }
-            else if (dataPointName == StringTable.ak(2090444972))
+            else if (dataPointName == StringTable.getString(2090444972))
             {
                 MemoryMap.AcfSystemsData.read();
                 ret = MemoryMap.AcfSystemsData.data.Generator3On;
             }
-            else if (dataPointName == StringTable.ak(2090444952))
+            else if (dataPointName == StringTable.getString(2090444952))
             {
                 MemoryMap.AcfSystemsData.read();
                 ret = MemoryMap.AcfSystemsData.data.Generator4On;
             }
-            else if (dataPointName == StringTable.ak(2090445076))
+            else if (dataPointName == StringTable.getString(2090445076))
             {
                 MemoryMap.SwitchesData.read();
                 ret = MemoryMap.SwitchesData.data.Engine1FuelPumpOn;
             }
-            else if (dataPointName == StringTable.ak(2090445056))
+            else if (dataPointName == StringTable.getString(2090445056))
             {
                 MemoryMap.SwitchesData.read();
                 ret = MemoryMap.SwitchesData.data.Engine2FuelPumpOn;
             }
-            else if (dataPointName == StringTable.ak(2090445180))
+            else if (dataPointName == StringTable.getString(2090445180))
             {
                 MemoryMap.SwitchesData.read();
                 ret = MemoryMap.SwitchesData.data.Engine3FuelPumpOn;
             }
-            else if (dataPointName == StringTable.ak(2090445160))
+            else if (dataPointName == StringTable.getString(2090445160))
             {
                 MemoryMap.SwitchesData.read();
                 ret = MemoryMap.SwitchesData.data.Engine4FuelPumpOn;
@@ -290,37 +290,37 @@ namespace Utility
             {
                 ret = "M:WindowDeIce_On";
             }
-            else if (dataPointName == StringTable.ak(2090445076))
+            else if (dataPointName == StringTable.getString(2090445076))
             {
-                ret = StringTable.ak(2090445479);
+                ret = StringTable.getString(2090445479);
             }
-            else if (dataPointName == StringTable.ak(2090445056))
+            else if (dataPointName == StringTable.getString(2090445056))
             {
-                ret = StringTable.ak(2090445462);
+                ret = StringTable.getString(2090445462);
             }
-            else if (dataPointName == StringTable.ak(2090445180))
+            else if (dataPointName == StringTable.getString(2090445180))
             {
-                ret = StringTable.ak(2090445465);
+                ret = StringTable.getString(2090445465);
             }
-            else if (dataPointName == StringTable.ak(2090445160))
+            else if (dataPointName == StringTable.getString(2090445160))
             {
-                ret = StringTable.ak(2090445448);
+                ret = StringTable.getString(2090445448);
             }
-            else if (dataPointName == StringTable.ak(2090445124))
+            else if (dataPointName == StringTable.getString(2090445124))
             {
-                ret = StringTable.ak(2090445563);
+                ret = StringTable.getString(2090445563);
             }
-            else if (dataPointName == StringTable.ak(2090444976))
+            else if (dataPointName == StringTable.getString(2090444976))
             {
-                ret = StringTable.ak(2090445549);
+                ret = StringTable.getString(2090445549);
             }
-            else if (dataPointName == StringTable.ak(2090444972))
+            else if (dataPointName == StringTable.getString(2090444972))
             {
-                ret = StringTable.ak(2090445535);
+                ret = StringTable.getString(2090445535);
             }
-            else if (dataPointName == StringTable.ak(2090444952))
+            else if (dataPointName == StringTable.getString(2090444952))
             {
-                ret = StringTable.ak(2090445505);
+                ret = StringTable.getString(2090445505);
             }
             else if (dataPointName == "L:XMLVAR_ENGINE1GOVERNORID")
             {
@@ -429,37 +429,37 @@ namespace Utility
             {
                 ret = "M:WindowDeIce_Off";
             }
-            else if (dataPointName == StringTable.ak(2090445076))
+            else if (dataPointName == StringTable.getString(2090445076))
             {
-                ret = StringTable.ak(2090444127);
+                ret = StringTable.getString(2090444127);
             }
-            else if (dataPointName == StringTable.ak(2090445056))
+            else if (dataPointName == StringTable.getString(2090445056))
             {
-                ret = StringTable.ak(2090444110);
+                ret = StringTable.getString(2090444110);
             }
-            else if (dataPointName == StringTable.ak(2090445180))
+            else if (dataPointName == StringTable.getString(2090445180))
             {
-                ret = StringTable.ak(2090443953);
+                ret = StringTable.getString(2090443953);
             }
-            else if (dataPointName == StringTable.ak(2090445160))
+            else if (dataPointName == StringTable.getString(2090445160))
             {
-                ret = StringTable.ak(2090443936);
+                ret = StringTable.getString(2090443936);
             }
-            else if (dataPointName == StringTable.ak(2090445124))
+            else if (dataPointName == StringTable.getString(2090445124))
             {
-                ret = StringTable.ak(2090443923);
+                ret = StringTable.getString(2090443923);
             }
-            else if (dataPointName == StringTable.ak(2090444976))
+            else if (dataPointName == StringTable.getString(2090444976))
             {
-                ret = StringTable.ak(2090443909);
+                ret = StringTable.getString(2090443909);
             }
-            else if (dataPointName == StringTable.ak(2090444972))
+            else if (dataPointName == StringTable.getString(2090444972))
             {
-                ret = StringTable.ak(2090444023);
+                ret = StringTable.getString(2090444023);
             }
-            else if (dataPointName == StringTable.ak(2090444952))
+            else if (dataPointName == StringTable.getString(2090444952))
             {
-                ret = StringTable.ak(2090444025);
+                ret = StringTable.getString(2090444025);
             }
             else if (dataPointName == "L:XMLVAR_ENGINE1GOVERNORID")
             {
@@ -568,35 +568,35 @@ namespace Utility
             {
                 ret = 1;
             }
-            else if (dataPointName == StringTable.ak(2090445076))
+            else if (dataPointName == StringTable.getString(2090445076))
             {
                 ret = 1;
             }
-            else if (dataPointName == StringTable.ak(2090445056))
+            else if (dataPointName == StringTable.getString(2090445056))
             {
                 ret = 1;
             }
-            else if (dataPointName == StringTable.ak(2090445180))
+            else if (dataPointName == StringTable.getString(2090445180))
             {
                 ret = 1;
             }
-            else if (dataPointName == StringTable.ak(2090445160))
+            else if (dataPointName == StringTable.getString(2090445160))
             {
                 ret = 1;
             }
-            else if (dataPointName == StringTable.ak(2090445124))
+            else if (dataPointName == StringTable.getString(2090445124))
             {
                 ret = 1;
             }
-            else if (dataPointName == StringTable.ak(2090444976))
+            else if (dataPointName == StringTable.getString(2090444976))
             {
                 ret = 1;
             }
-            else if (dataPointName == StringTable.ak(2090444972))
+            else if (dataPointName == StringTable.getString(2090444972))
             {
                 ret = 1;
             }
-            else if (dataPointName == StringTable.ak(2090444952))
+            else if (dataPointName == StringTable.getString(2090444952))
             {
                 ret = 1;
             }
@@ -695,7 +695,7 @@ namespace Utility
             {
                 ret = 0;
             }
-            else if (dataPointName == StringTable.ak(2090444674))
+            else if (dataPointName == StringTable.getString(2090444674))
             {
                 ret = 0;
             }
@@ -707,15 +707,15 @@ namespace Utility
             {
                 ret = 0;
             }
-            else if (dataPointName == StringTable.ak(2090444798))
+            else if (dataPointName == StringTable.getString(2090444798))
             {
                 ret = 0;
             }
-            else if (dataPointName == StringTable.ak(2090444778))
+            else if (dataPointName == StringTable.getString(2090444778))
             {
                 ret = 0;
             }
-            else if (dataPointName == StringTable.ak(2090444742))
+            else if (dataPointName == StringTable.getString(2090444742))
             {
                 ret = 0;
             }
@@ -723,35 +723,35 @@ namespace Utility
             {
                 ret = 0;
             }
-            else if (dataPointName == StringTable.ak(2090445076))
+            else if (dataPointName == StringTable.getString(2090445076))
             {
                 ret = 0;
             }
-            else if (dataPointName == StringTable.ak(2090445056))
+            else if (dataPointName == StringTable.getString(2090445056))
             {
                 ret = 0;
             }
-            else if (dataPointName == StringTable.ak(2090445180))
+            else if (dataPointName == StringTable.getString(2090445180))
             {
                 ret = 0;
             }
-            else if (dataPointName == StringTable.ak(2090445160))
+            else if (dataPointName == StringTable.getString(2090445160))
             {
                 ret = 0;
             }
-            else if (dataPointName == StringTable.ak(2090445124))
+            else if (dataPointName == StringTable.getString(2090445124))
             {
                 ret = 0;
             }
-            else if (dataPointName == StringTable.ak(2090444976))
+            else if (dataPointName == StringTable.getString(2090444976))
             {
                 ret = 0;
             }
-            else if (dataPointName == StringTable.ak(2090444972))
+            else if (dataPointName == StringTable.getString(2090444972))
             {
                 ret = 0;
             }
-            else if (dataPointName == StringTable.ak(2090444952))
+            else if (dataPointName == StringTable.getString(2090444952))
             {
                 ret = 0;
             }
@@ -775,7 +775,7 @@ namespace Utility
             {
                 ret = 0;
             }
-            else if (dataPointName == StringTable.ak(2090444594))
+            else if (dataPointName == StringTable.getString(2090444594))
             {
                 ret = 1;
             }
@@ -1230,11 +1230,11 @@ namespace Utility
             }
             else if (dataPointName == "L:XMLVAR_AS1000_PFD_1_CARD")
             {
-                ret = StringTable.ak(2090443303);
+                ret = StringTable.getString(2090443303);
             }
             else if (dataPointName == "A:DISPLAY PARTIAL PANEL:5")
             {
-                ret = StringTable.ak(2090443286);
+                ret = StringTable.getString(2090443286);
             }
             return ret;
         }
