@@ -2,8 +2,6 @@ using MemoryMap;
 
 namespace Utility
 {
-    using MemoryMap;
-
     public class EFISUtils
     {
         public EFISUtils()
