@@ -7,8 +7,8 @@ namespace Utility
 
         #region FUEL
 
-        public static double GALtoKGAvGas(double kilograms) { return (kilograms * 2.73f); }
-        public static double GALtoKGJetA1(double kilograms) { return (kilograms * 3.02f); }
+        public static double GALtoKGAvGas(double gallons) { return (gallons * 2.73f); }
+        public static double GALtoKGJetA1(double gallons) { return (gallons * 3.02f); }
         public static double KGtoGALAvGas(double kilograms) { return (kilograms / 2.73f); }
         public static double KGtoGALJetA1(double kilograms) { return (kilograms / 3.02f); }
         public static double KGtoLAvGas(double kilograms) { return (kilograms / 2.73f * 3.785411784f); }
