@@ -65,11 +65,7 @@ namespace Utility
 
         private static long GetCheckSum(string path)
         {
-            long result;
-
-            result = Convert.ToInt64(Encryption.DecryptString(File.ReadAllText(path)));
-
-            return result;
+            return Convert.ToInt64(Encryption.DecryptString(File.ReadAllText(path)));
         }
     }
 }
