@@ -29,10 +29,10 @@ namespace Utility
                 byte[] key;
 
                 byte[] toEncryptArray = UTF8Encoding.UTF8.GetBytes(toEncrypt);
-                String x = "<ENCRYPTION_KEY>";
+                String passphrase = "<ENCRYPTION_KEY>";
 
                 MD5CryptoServiceProvider hashmd5 = new MD5CryptoServiceProvider();
-                key = hashmd5.ComputeHash(UTF8Encoding.UTF8.GetBytes(x));
+                key = hashmd5.ComputeHash(UTF8Encoding.UTF8.GetBytes(passphrase));
                 hashmd5.Clear();
 
                 TripleDESCryptoServiceProvider tdes = new TripleDESCryptoServiceProvider();
@@ -74,12 +74,12 @@ namespace Utility
             if (cipherString != String.Empty && cipherString != null)
             {
                 byte[] key;
-                byte[] toEncryptArray = Convert.FromBase64String(cipherString);
+                byte[] toDecryptArray = Convert.FromBase64String(cipherString);
 
-                String x = "<ENCRYPTION_KEY>";
+                String passphrase = "<ENCRYPTION_KEY>";
 
                 MD5CryptoServiceProvider hashmd5 = new MD5CryptoServiceProvider();
-                key = hashmd5.ComputeHash(UTF8Encoding.UTF8.GetBytes(x));
+                key = hashmd5.ComputeHash(UTF8Encoding.UTF8.GetBytes(passphrase));
                 hashmd5.Clear();
 
                 TripleDESCryptoServiceProvider tdes = new TripleDESCryptoServiceProvider();
@@ -95,7 +95,7 @@ namespace Utility
                 tdes.Padding = PaddingMode.PKCS7;
 
                 ICryptoTransform cTransform = tdes.CreateDecryptor();
-                byte[] resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
+                byte[] resultArray = cTransform.TransformFinalBlock(toDecryptArray, 0, toDecryptArray.Length);
 
                 //Release resources held by TripleDes Encryptor                
                 tdes.Clear();
